@@ -110,5 +110,7 @@ namespace Interop.NmxSvc
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         public extern virtual int GetMaintenanceBuildComponentVersion();
+
+        public virtual extern event IInfoNotify_Fire_OnInfoNotifyEventHandler Fire_OnInfoNotify;
     }
 }

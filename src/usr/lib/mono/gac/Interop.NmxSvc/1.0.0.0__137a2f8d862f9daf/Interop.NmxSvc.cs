@@ -62,7 +62,9 @@ namespace Interop.NmxSvc
 			this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
 		}
 		
-		public void add_Fire_OnInfoNotify(IInfoNotify_Fire_OnInfoNotifyEventHandler handler)
+		public event IInfoNotify_Fire_OnInfoNotifyEventHandler Fire_OnInfoNotify
+		{
+		add
 		{
 			bool lockTaken = false;
 			try
@@ -76,7 +78,7 @@ namespace Interop.NmxSvc
 				int num = 0;
 				this.m_ConnectionPoint.Advise(iInfoNotify_SinkHelper, out num);
 				iInfoNotify_SinkHelper.m_dwCookie = num;
-				iInfoNotify_SinkHelper.m_Fire_OnInfoNotifyDelegate = (IInfoNotify_Fire_OnInfoNotifyEventHandler)global::System.Delegate.Combine(iInfoNotify_SinkHelper.m_Fire_OnInfoNotifyDelegate, handler);
+				iInfoNotify_SinkHelper.m_Fire_OnInfoNotifyDelegate = (IInfoNotify_Fire_OnInfoNotifyEventHandler)global::System.Delegate.Combine(iInfoNotify_SinkHelper.m_Fire_OnInfoNotifyDelegate, value);
 				this.m_aEventSinkHelpers.Add(iInfoNotify_SinkHelper);
 			}
 			finally
@@ -88,7 +90,7 @@ namespace Interop.NmxSvc
 			}
 		}
 		
-		public void remove_Fire_OnInfoNotify(IInfoNotify_Fire_OnInfoNotifyEventHandler handler)
+		remove
 		{
 			bool lockTaken = false;
 			try
@@ -100,7 +102,7 @@ namespace Interop.NmxSvc
 					for (int i = 0; i < count; i++)
 					{
 						IInfoNotify_SinkHelper iInfoNotify_SinkHelper = (IInfoNotify_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (iInfoNotify_SinkHelper.m_Fire_OnInfoNotifyDelegate != null && iInfoNotify_SinkHelper.m_Fire_OnInfoNotifyDelegate.Equals(handler))
+						if (iInfoNotify_SinkHelper.m_Fire_OnInfoNotifyDelegate != null && iInfoNotify_SinkHelper.m_Fire_OnInfoNotifyDelegate.Equals(value))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(iInfoNotify_SinkHelper.m_dwCookie);
@@ -122,6 +124,7 @@ namespace Interop.NmxSvc
 					global::System.Threading.Monitor.Exit(this);
 				}
 			}
+		}
 		}
 		
 		public IInfoNotify_EventProvider(object obj)

@@ -1,0 +1,11 @@
+using System.Runtime.InteropServices;
+
+namespace Interop.NmxSvc
+{
+    [ComImport]
+    [Guid("4422DBBC-3714-487C-81A4-CBA3B3E981A6")]
+    [CoClass(typeof(FMCCallbackClass))]
+    public interface FMCCallback : IFMCCallback
+    {
+    }
+}
