@@ -1,0 +1,27 @@
+// Stand-in for the vendor's NmxSvc COM server: puts the stand-in objects behind the library's
+// [ComImport] classes into Mono's COM creation table, so that `new BootstrapObject()` finds one.
+using System;
+using System.Collections;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using Interop.NmxSvc;
+
+namespace NmxSvcStandIn
+{
+    public static class Host
+    {
+        public static void Register()
+        {
+            var table = (Hashtable)typeof(ExtensibleClassFactory).GetField("hashtable", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            lock (table)
+            {
+                table[typeof(BootstrapObjectClass)] = Creator(() => new Bootstrap());
+            }
+        }
+
+        private static ObjectCreationDelegate Creator(Func<object> create)
+        {
+            return aggregator => Marshal.GetIUnknownForObject(create());
+        }
+    }
+}
