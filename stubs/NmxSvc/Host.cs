@@ -16,6 +16,9 @@ namespace NmxSvcStandIn
             lock (table)
             {
                 table[typeof(BootstrapObjectClass)] = Creator(() => new Bootstrap());
+                table[typeof(FMCObjClass)] = Creator(() => new FmcEndpoint());
+                table[typeof(FMCCallbackClass)] = Creator(() => new FmcCallback());
+                table[typeof(NmxStatisticsClass)] = Creator(() => new Statistics());
             }
         }
 
