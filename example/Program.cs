@@ -30,6 +30,11 @@ class PrintFmc : FMCCallback
     public void ConnectionClosed(int lPlatformID, int lCookie, int lErrCode) => Console.WriteLine($"FMC: connection to platform {lPlatformID} closed");
 }
 
+class PrintEngineState : IStatusNotify
+{
+    public void NotifyStateChanged(ref tagEngineStatusInfo pEngineStatusInfo) => Console.WriteLine($"IStatusNotify: engine {pEngineStatusInfo.lEngineID} state {pEngineStatusInfo.EngineState}");
+}
+
 static class Program
 {
     static void Main()
@@ -67,5 +72,13 @@ static class Program
         Console.WriteLine($"NMX statistics: networkSend {stats.networkSend}, networkRecv {stats.networkRecv}, invalidPlatformId {stats.invalidPlatformId}");
         mine.UnInitialize();
         host.UnInitialize();
+
+        PlatformInfoServer server = new PlatformInfoServer();
+        int cookie = server.RegisterEngineStatusNotification(new PrintEngineState());
+        Host.Events(server).Fire_OnInfoNotify += engineId => Console.WriteLine($"IInfoNotify: engine {engineId} changed");
+        server.SetEngineScanState(5, true);
+        server.SetEngineState(5, 3);
+        Console.WriteLine($"IsAnyEngineOnScan: {server.IsAnyEngineOnScan()}");
+        server.UnregisterEngineStatusNotification(cookie);
     }
 }

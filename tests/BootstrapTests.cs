@@ -99,14 +99,16 @@ public class BootstrapTests
     [Fact]
     public void VersionInformationIsTheServerAssemblysNameAndVersion()
     {
-        var version = (IVersionInformation2)bootstrap;
         var expected = typeof(Host).Assembly.GetName();
         var numbers = new[] { expected.Version.Major, expected.Version.Minor, expected.Version.Build, expected.Version.Revision };
 
-        version.GetBuildNumsAndComponentVers(out int master, out int masterComponent, out int maintenance, out int maintenanceComponent);
-        Assert.Equal(expected.Name, version.GetProductInternalName());
-        Assert.Equal(expected.Name, version.GetComponentInternalName());
-        Assert.Equal(numbers, new[] { version.GetMasterBuildNumber(), version.GetMasterBuildComponentVersion(), version.GetMaintenanceBuildNumber(), version.GetMaintenanceBuildComponentVersion() });
+        foreach (IVersionInformation version in new object[] { bootstrap, new PlatformInfoServer() })
+        {
+            Assert.Equal(expected.Name, version.GetProductInternalName());
+            Assert.Equal(expected.Name, version.GetComponentInternalName());
+            Assert.Equal(numbers, new[] { version.GetMasterBuildNumber(), version.GetMasterBuildComponentVersion(), version.GetMaintenanceBuildNumber(), version.GetMaintenanceBuildComponentVersion() });
+        }
+        ((IVersionInformation2)bootstrap).GetBuildNumsAndComponentVers(out int master, out int masterComponent, out int maintenance, out int maintenanceComponent);
         Assert.Equal(numbers, new[] { master, masterComponent, maintenance, maintenanceComponent });
     }
 }

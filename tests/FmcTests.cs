@@ -87,10 +87,8 @@ public class FmcTests
         tagNmxStatsInfo counted = Statistics();
         new NmxStatistics().Reset();
 
-        Assert.Equal(2, counted.networkSend);
-        Assert.Equal(2, counted.networkRecv);
-        Assert.Equal(0, Statistics().networkSend);
-        Assert.Equal(0, Statistics().networkRecv);
+        Assert.Equal(new[] { 2, 2 }, new[] { counted.networkSend, counted.networkRecv });
+        Assert.Equal(new[] { 0, 0 }, new[] { Statistics().networkSend, Statistics().networkRecv });
     }
 
     [Fact]
@@ -102,10 +100,13 @@ public class FmcTests
 
         endpointA.SendData(6, 1, ActionTypes.NMXMTYPE_ENGINE_DATA, 1, ref data[0]);
         UnInitializeAll();
+        PlatformInfoServer server = new PlatformInfoServer();
+        tagNmxStatsInfo counted = server.GetNmxStatistics();
+        server.ResetNmxStatistics();
 
         Assert.Equal("sent 6 1 105 10057", Assert.Single(a.Heard));
-        Assert.Equal(1, Statistics().invalidPlatformId);
-        Assert.Equal(0, Statistics().networkSend);
+        Assert.Equal(new[] { 1, 0 }, new[] { counted.invalidPlatformId, counted.networkSend });
+        Assert.Equal(0, Statistics().invalidPlatformId);
     }
 
     [Fact]

@@ -1,7 +1,7 @@
-// Stand-in for the vendor's NmxSvc COM server: the node's Bootstrap service behind BootstrapObjectClass.
-// Platform status per id, the status subscribers, the restart flag per switchover destination and
-// the time of the last status change, in memory. Platform names are empty: registration
-// (IBootstrapRegister) can't run under Mono.
+// Stand-in for the vendor's NmxSvc COM server: the Bootstrap service behind BootstrapObjectClass.
+// Each object keeps its own platform status per id, status subscribers, restart flag per switchover
+// destination and time of the last status change, in memory. Platform names are empty:
+// registration (IBootstrapRegister) can't run under Mono.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,13 +11,13 @@ namespace NmxSvcStandIn
 {
     public class Bootstrap : VersionInformation, BootstrapObject, IVersionInformation2
     {
-        private static readonly Dictionary<int, tagPlatformStatus> Platforms = new Dictionary<int, tagPlatformStatus>();
-        private static readonly Dictionary<int, IPlatformStatusCallback> PlatformCallbacks = new Dictionary<int, IPlatformStatusCallback>();
-        private static readonly Dictionary<int, IBootstrapStatusCallback> BootstrapCallbacks = new Dictionary<int, IBootstrapStatusCallback>();
-        private static readonly Dictionary<int, bool> RestartHostedEngines = new Dictionary<int, bool>();
-        private static int engineStatus;
-        private static int lastToken;
-        private static long lastChange;
+        private readonly Dictionary<int, tagPlatformStatus> platforms = new Dictionary<int, tagPlatformStatus>();
+        private readonly Dictionary<int, IPlatformStatusCallback> platformCallbacks = new Dictionary<int, IPlatformStatusCallback>();
+        private readonly Dictionary<int, IBootstrapStatusCallback> bootstrapCallbacks = new Dictionary<int, IBootstrapStatusCallback>();
+        private readonly Dictionary<int, bool> restartHostedEngines = new Dictionary<int, bool>();
+        private int engineStatus;
+        private int lastToken;
+        private long lastChange;
 
         public void StartPlatform(int platformId, string szStartupOptions) => SetStatus(platformId, tagPlatformStatus.PLATFORM_STARTED);
 
@@ -25,17 +25,17 @@ namespace NmxSvcStandIn
 
         public void ShutDownPlatformSynchronous(int platformId) => ShutDownPlatform(platformId);
 
-        public void GetPlatformStatus(int platformId, out tagPlatformStatus pPlatformStatus) => pPlatformStatus = Platforms[Known(platformId)];
+        public void GetPlatformStatus(int platformId, out tagPlatformStatus pPlatformStatus) => pPlatformStatus = platforms[Known(platformId)];
 
         public void SetLocalPlatformEngineStatus(int lPlatformEngineStatus) => engineStatus = lPlatformEngineStatus;
 
-        public void SubscribePlatformStatusService(IPlatformStatusCallback pIPlatformStatusCallback, out int plToken) => PlatformCallbacks.Add(plToken = ++lastToken, pIPlatformStatusCallback);
+        public void SubscribePlatformStatusService(IPlatformStatusCallback pIPlatformStatusCallback, out int plToken) => platformCallbacks.Add(plToken = ++lastToken, pIPlatformStatusCallback);
 
-        public void SubscribeBootstrapStatusService(IBootstrapStatusCallback pIBootstrapStatusCallback, out int plToken) => BootstrapCallbacks.Add(plToken = ++lastToken, pIBootstrapStatusCallback);
+        public void SubscribeBootstrapStatusService(IBootstrapStatusCallback pIBootstrapStatusCallback, out int plToken) => bootstrapCallbacks.Add(plToken = ++lastToken, pIBootstrapStatusCallback);
 
-        public void UnSubscribePlatformStatusService(int lToken) => Remove(PlatformCallbacks, lToken);
+        public void UnSubscribePlatformStatusService(int lToken) => Remove(platformCallbacks, lToken);
 
-        public void UnSubscribeBootstrapStatusService(int lToken) => Remove(BootstrapCallbacks, lToken);
+        public void UnSubscribeBootstrapStatusService(int lToken) => Remove(bootstrapCallbacks, lToken);
 
         public void GetPlatformMappingTableTimeStamp(out _FILETIME pmtTimeStamp)
         {
@@ -43,11 +43,11 @@ namespace NmxSvcStandIn
             pmtTimeStamp.dwHighDateTime = (uint)(lastChange >> 32);
         }
 
-        public void SwitchoverPlatform(int lDestinationPlatform, int lStagedEngineId, bool bRestartHostedEngines) => RestartHostedEngines[lDestinationPlatform] = bRestartHostedEngines;
+        public void SwitchoverPlatform(int lDestinationPlatform, int lStagedEngineId, bool bRestartHostedEngines) => restartHostedEngines[lDestinationPlatform] = bRestartHostedEngines;
 
         public void GetRestartHostedEnginesStatus(int lLocalPlatformId, out bool bRestartHostedEngines)
         {
-            if (!RestartHostedEngines.TryGetValue(lLocalPlatformId, out bRestartHostedEngines))
+            if (!restartHostedEngines.TryGetValue(lLocalPlatformId, out bRestartHostedEngines))
             {
                 throw new ArgumentException("No switchover to platform " + lLocalPlatformId);
             }
@@ -61,9 +61,9 @@ namespace NmxSvcStandIn
             maintenanceBuildComponentVersion = GetMaintenanceBuildComponentVersion();
         }
 
-        private static int Known(int platformId)
+        private int Known(int platformId)
         {
-            if (!Platforms.ContainsKey(platformId))
+            if (!platforms.ContainsKey(platformId))
             {
                 throw new ArgumentException("Unknown platform " + platformId);
             }
@@ -78,15 +78,15 @@ namespace NmxSvcStandIn
             }
         }
 
-        private static void SetStatus(int platformId, tagPlatformStatus status)
+        private void SetStatus(int platformId, tagPlatformStatus status)
         {
-            Platforms[platformId] = status;
+            platforms[platformId] = status;
             lastChange = DateTime.UtcNow.ToFileTimeUtc();
-            foreach (var callback in PlatformCallbacks.Values.ToList())
+            foreach (var callback in platformCallbacks.Values.ToList())
             {
                 callback.NotifyPlatformStatus(platformId, string.Empty, status, engineStatus);
             }
-            foreach (var callback in BootstrapCallbacks.Values.ToList())
+            foreach (var callback in bootstrapCallbacks.Values.ToList())
             {
                 callback.NotifyPlatformStatus(platformId, string.Empty, status, engineStatus);
             }
