@@ -113,6 +113,19 @@ public class InfoServerTests
     }
 
     [Fact]
+    public void NoHandlerHearsAfterTheProviderIsDisposed()
+    {
+        var heard = new List<int>();
+        IInfoNotify_Event events = Host.Events(server);
+        events.Fire_OnInfoNotify += heard.Add;
+
+        ((IDisposable)events).Dispose();
+        server.SetEngineScanState(8, true);
+
+        Assert.Empty(heard);
+    }
+
+    [Fact]
     public void OnlyIInfoNotifyHasAConnectionPoint()
     {
         Guid other = typeof(IStatusNotify).GUID;

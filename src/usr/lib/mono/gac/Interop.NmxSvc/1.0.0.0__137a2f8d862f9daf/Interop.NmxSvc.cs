@@ -134,6 +134,31 @@ namespace Interop.NmxSvc
 		
 		public void Dispose()
 		{
+			bool lockTaken = false;
+			try
+			{
+				global::System.Threading.Monitor.Enter(this, ref lockTaken);
+				if (this.m_ConnectionPoint != null)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						IInfoNotify_SinkHelper iInfoNotify_SinkHelper = (IInfoNotify_SinkHelper)this.m_aEventSinkHelpers[i];
+						this.m_ConnectionPoint.Unadvise(iInfoNotify_SinkHelper.m_dwCookie);
+					}
+					global::System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+				}
+			}
+			catch (global::System.Exception)
+			{
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					global::System.Threading.Monitor.Exit(this);
+				}
+			}
 			global::System.GC.SuppressFinalize(this);
 		}
 	}
