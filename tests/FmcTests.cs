@@ -128,6 +128,22 @@ public class FmcTests
     }
 
     [Fact]
+    public void UnInitializeEndsTheEndpointsConnections()
+    {
+        var a = new FmcRecorder();
+        FMCObj endpointA = Endpoint(12, 6012, a);
+        FMCObj endpointB = Endpoint(13, 6013, new FmcRecorder());
+        endpointA.Connect("127.0.0.1", 6013, 13);
+        byte[] data = { 9 };
+
+        endpointB.UnInitialize();
+        endpointA.SendData(13, 1, ActionTypes.FMTYPE_PLATFORM_INFO_REQ, 1, ref data[0]);
+        UnInitializeAll();
+
+        Assert.Equal(new[] { "established 13 112 0", "sent 13 1 112 10057" }, a.Heard);
+    }
+
+    [Fact]
     public void ConnectingWhereNobodyListensFails()
     {
         var a = new FmcRecorder();

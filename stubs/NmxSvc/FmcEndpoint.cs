@@ -30,7 +30,15 @@ namespace NmxSvcStandIn
             callback = pCallback;
         }
 
-        public void UnInitialize() => Endpoints.Remove(key);
+        public void UnInitialize()
+        {
+            Endpoints.Remove(key);
+            foreach (FmcEndpoint partner in connections.Values)
+            {
+                partner.connections.Remove(platformId);
+            }
+            connections.Clear();
+        }
 
         public void Connect(string bstrPartnerIP, int lPartnerPort, int lPlatformID, int timeToWaitForConnection) => Link(bstrPartnerIP + ":" + lPartnerPort, lPlatformID);
 
