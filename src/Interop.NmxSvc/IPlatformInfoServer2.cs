@@ -58,7 +58,6 @@ namespace Interop.NmxSvc
 		[return: MarshalAs(UnmanagedType.Struct)]
 		tagEngineDefinition2 GetEngineDefinition2([In] int lEngineID);
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[return: MarshalAs(UnmanagedType.Struct)]
 		tagRedundancyIdentity GetEngineRedundancyIdentity([In] int lEngineID);
 	}
 }

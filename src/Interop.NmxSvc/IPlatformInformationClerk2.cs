@@ -45,9 +45,9 @@ namespace Interop.NmxSvc
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		void DeletePlatformIdentity([In] int platformId);
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		void GetStartupState([MarshalAs(UnmanagedType.Struct)] out tagPlatformStartupSetting pStartupState);
+		void GetStartupState(out tagPlatformStartupSetting pStartupState);
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		void SetStartupState([In] [MarshalAs(UnmanagedType.Struct)] tagPlatformStartupSetting startupState);
+		void SetStartupState([In] tagPlatformStartupSetting startupState);
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		void GetPlatformRegister(out int pPlatformId);
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
