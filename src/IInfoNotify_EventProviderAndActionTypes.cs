@@ -15,7 +15,6 @@ namespace Interop.NmxSvc
 			if (this.m_Fire_OnInfoNotifyDelegate != null)
 			{
 				this.m_Fire_OnInfoNotifyDelegate(info);
-				return;
 			}
 		}
 
@@ -38,27 +37,9 @@ namespace Interop.NmxSvc
 		private void Init()
 		{
 			global::System.Runtime.InteropServices.ComTypes.IConnectionPoint rcpo = null;
-			global::System.Guid tmpguid = new global::System.Guid(new byte[]
-			{
-				41,
-				178,
-				210,
-				6,
-				79,
-				175,
-				211,
-				17,
-				147,
-				157,
-				0,
-				192,
-				79,
-				107,
-				189,
-				145
-			});
+			global::System.Guid tmpguid = typeof(IInfoNotify).GUID;
 			((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpguid, out rcpo);
-			this.m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)rcpo;
+			this.m_ConnectionPoint = rcpo;
 			this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
 		}
 		
@@ -75,9 +56,7 @@ namespace Interop.NmxSvc
 					this.Init();
 				}
 				IInfoNotify_SinkHelper iInfoNotify_SinkHelper = new IInfoNotify_SinkHelper();
-				int num = 0;
-				this.m_ConnectionPoint.Advise(iInfoNotify_SinkHelper, out num);
-				iInfoNotify_SinkHelper.m_dwCookie = num;
+				this.m_ConnectionPoint.Advise(iInfoNotify_SinkHelper, out iInfoNotify_SinkHelper.m_dwCookie);
 				iInfoNotify_SinkHelper.m_Fire_OnInfoNotifyDelegate = (IInfoNotify_Fire_OnInfoNotifyEventHandler)global::System.Delegate.Combine(iInfoNotify_SinkHelper.m_Fire_OnInfoNotifyDelegate, value);
 				this.m_aEventSinkHelpers.Add(iInfoNotify_SinkHelper);
 			}
