@@ -3,7 +3,6 @@ namespace Interop.NmxSvc
     using System;
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
-    using System.Runtime.InteropServices.ComTypes;
 
 
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]

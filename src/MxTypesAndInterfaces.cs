@@ -544,4 +544,3 @@ namespace Interop.NmxSvc {
         void Clone([MarshalAs(UnmanagedType.Interface)] out IStream ppstm);
     }
 }
-#pragma warning restore 1591

@@ -3,8 +3,6 @@ namespace Interop.NmxSvc
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.ComTypes;
-    using System.Security;
     
     
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
